@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using Norvano.VW.RT.Web.Core;
-using Plf.Norvano.WebCallout.Interface;
+using Ramco.VW.RT.Web.Core;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace ScreenBusinessObjects
 {
@@ -15,7 +15,7 @@ namespace ScreenBusinessObjects
         /// Get the Control object
         /// </summary>
         /// <param name="sControlID">Control ID</param>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
         try
             {
@@ -89,7 +89,7 @@ namespace ScreenBusinessObjects
         /// </summary>
         /// <param name="sVariable">Variable Name</param>
         /// <returns>IGlobalVariable object contain the value of the variable</returns>
-        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
         {
             try
             {
@@ -829,7 +829,7 @@ namespace ScreenBusinessObjects
         /// </summary>
         /// <param name="htContextItems">Hashtable of context key-value pairs.</param>
         /// <param name="sControlID">Control ID</param>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
             {
@@ -847,7 +847,7 @@ namespace ScreenBusinessObjects
         /// </summary>
         /// <param name="htContextItems">Hashtable of context key-value pairs.</param>
         /// <param name="sControlID">Control ID</param>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             try
             {
@@ -865,7 +865,7 @@ namespace ScreenBusinessObjects
         /// </summary>
         /// <param name="htContextItems">Hashtable of context key-value pairs.</param>
         /// <param name="sControlID">Control ID</param>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
             {
@@ -883,7 +883,7 @@ namespace ScreenBusinessObjects
         /// </summary>
         /// <param name="htContextItems">Hashtable of context key-value pairs.</param>
         /// <param name="sControlID">Control ID</param>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             try
             {
@@ -904,7 +904,7 @@ namespace ScreenBusinessObjects
         /// <param name="sControlID">Control ID</param>
         /// <param name="exx">The exception that was thrown when the LBO was
         /// Get Control Object
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
             try
             {
@@ -925,7 +925,7 @@ namespace ScreenBusinessObjects
         /// <param name="sControlID">Control ID</param>
         /// <param name="exx">The exception that was thrown when the LBO was
         /// Get Control Object
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             try
             {
@@ -1271,7 +1271,7 @@ namespace ScreenBusinessObjects
         /// Called before the LBO proceeds to Get Variable Object. 
         /// </summary>
         /// <param name="htContextItems">Hashtable of context key-value pairs.</param>
-        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
             try
             {
@@ -1288,7 +1288,7 @@ namespace ScreenBusinessObjects
         /// Called before the LBO proceeds to Get Variable Object. 
         /// </summary>
         /// <param name="htContextItems">Hashtable of context key-value pairs.</param>
-        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             try
             {
@@ -2572,12 +2572,12 @@ namespace ScreenBusinessObjects
 
 
         #region EP+Callout for Completion of Async Methods
-        public bool BeginPerformTask_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
 
-        public bool BeginPerformTask_End(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_End(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
@@ -2592,12 +2592,12 @@ namespace ScreenBusinessObjects
             return true;
         }
         
-        public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
@@ -2617,12 +2617,12 @@ namespace ScreenBusinessObjects
             return true;
         }
         
-        public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             return true;
         }
         
-        public bool BeginExecuteService_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
+        public bool BeginExecuteService_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
         {
             return true;
         }
@@ -2632,7 +2632,7 @@ namespace ScreenBusinessObjects
             return true;
         }
         
-        public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
+        public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
         {
             return true;
         }
@@ -2642,7 +2642,7 @@ namespace ScreenBusinessObjects
             return true;
         }
         
-        public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
