@@ -53,7 +53,7 @@ namespace ScreenHost
 
             for (int i = 3; i < args.Length; i++)
             {
-                string sLinkID = "", sDataItemName = args[i].Split('=')[0], sValue = args[i].Substring(sDataItemName.Length).TrimStart('=');
+                string sLinkID = "", sDataItemName = args[i].Split('=')[0], sValue = args[i].Substring(Math.Min(sDataItemName.Length + 1, args[i].Length));
                 long nInstance = 1;
                 callOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
                 ilbo.SetDataItem(sLinkID, sDataItemName, nInstance, sValue);

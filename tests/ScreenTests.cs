@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Web;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
@@ -26,6 +27,25 @@ namespace ScreenBusinessObjects.Tests
         private static object Create(string sScreen)
         {
             return Activator.CreateInstance(typeof(SessionManager).Assembly.GetType("ScreenBusinessObjects." + sScreen, true));
+        }
+
+        [Fact]
+        public void ExampleProgramPlaysTheRuntimesPart()
+        {
+            StringWriter output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                Assert.Equal(0, ScreenHost.Program.Main(new string[] { "mfvwsbfltent", "btnSearch", "click", "ordno=PO-1", "expr==a+b" }));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Contains("data item ordno: set \"PO-1\"", output.ToString());
+            Assert.Contains("data item expr: set \"=a+b\"", output.ToString());
+            Assert.Contains("PerformTask: goes on=True target URL=\"\"", output.ToString());
         }
 
         [Theory]
