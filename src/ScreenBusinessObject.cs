@@ -27,11 +27,9 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl(String sControlID)
 
 public String GetDataItem(String sLinkID, String sDataItemName, long nInstance)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exx)
     {
@@ -650,11 +648,9 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htCont
 
 public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exx)
     {
@@ -666,11 +662,9 @@ public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, re
 
 public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exx)
     {
@@ -681,11 +675,9 @@ public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, re
 
 public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exx)
     {
@@ -697,11 +689,9 @@ public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref 
 
 public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exx)
     {
@@ -712,11 +702,9 @@ public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref 
 
 public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems, ref System.Exception exx)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exc)
     {
@@ -728,11 +716,9 @@ public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, 
 
 public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref System.Exception exx)
 {
-    String sReturnValue;
     try
     {
-        sReturnValue = "";
-        return sReturnValue;
+        return "";
     }
     catch (System.Exception exc)
     {

@@ -569,8 +569,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IControl controlReturn = default(IControl);
-                return controlReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -583,8 +582,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IControl controlReturn = default(IControl);
-                return controlReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -597,8 +595,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IControl controlReturn = default(IControl);
-                return controlReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -611,8 +608,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IControl controlReturn = default(IControl);
-                return controlReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -625,8 +621,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IControl controlReturn = default(IControl);
-                return controlReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -639,8 +634,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IControl controlReturn = default(IControl);
-                return controlReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -656,8 +650,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -670,8 +663,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -684,8 +676,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -698,8 +689,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -712,8 +702,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -726,8 +715,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -743,8 +731,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -757,8 +744,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -771,8 +757,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -785,8 +770,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -799,8 +783,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -813,8 +796,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -906,8 +888,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IGlobalVariable Return = default(IGlobalVariable);
-                return Return;
+                return null;
             }
             catch (Exception ex)
             {
@@ -920,8 +901,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                IGlobalVariable Return = default(IGlobalVariable);
-                return Return;
+                return null;
             }
             catch (Exception ex)
             {
@@ -938,8 +918,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -954,8 +933,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -971,8 +949,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -988,8 +965,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1006,8 +982,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1023,8 +998,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1040,8 +1014,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1057,8 +1030,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1074,8 +1046,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1091,8 +1062,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception ex)
@@ -1107,8 +1077,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception exx)
@@ -1123,8 +1092,7 @@ namespace ScreenBusinessObjects
             sTargetURL = "";
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
 
             }
             catch (Exception exx)
@@ -1245,8 +1213,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1258,8 +1225,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1271,8 +1237,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1284,8 +1249,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1297,8 +1261,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1310,8 +1273,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1327,8 +1289,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1340,8 +1301,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1353,8 +1313,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1366,8 +1325,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1379,8 +1337,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1392,8 +1349,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1405,8 +1361,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1418,8 +1373,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1435,8 +1389,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1448,8 +1401,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1461,8 +1413,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1474,8 +1425,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1487,8 +1437,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1500,8 +1449,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1513,8 +1461,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1526,8 +1473,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1543,8 +1489,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                object ReturnValue = null;
-                return ReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1557,8 +1502,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                object ReturnValue = null;
-                return ReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1571,8 +1515,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                object ReturnValue = null;
-                return ReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1585,8 +1528,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                object ReturnValue = null;
-                return ReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1599,8 +1541,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                object ReturnValue = null;
-                return ReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1613,8 +1554,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                object ReturnValue = null;
-                return ReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1845,8 +1785,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sURLReturn = "";
-                return sURLReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1858,8 +1797,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sURLReturn = "";
-                return sURLReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1871,8 +1809,7 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                string sURLReturn = "";
-                return sURLReturn;
+                return "";
             }
             catch (Exception exx)
             {
