@@ -20,7 +20,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl(String sControlID)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exx.Message);
+        FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -33,7 +33,7 @@ public String GetDataItem(String sLinkID, String sDataItemName, long nInstance)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exx.Message);
+        FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -45,7 +45,7 @@ public void SetDataItem(String sLinkID, String sDataItemName, long nInstance, St
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -57,7 +57,7 @@ public void UpdateScreenData(String sTabName, System.Xml.XmlNode nodeScreenInfo)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -70,7 +70,7 @@ public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(String sVariable)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetVariable(sVariable = \"" + (Convert.ToString(sVariable) + "\")"), "ILBO0008", exx.Message);
+        FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -84,7 +84,7 @@ public Boolean PerformTask(String sControlID, String sEventName, String sEventDe
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -97,7 +97,7 @@ public long GetDataItemInstances(String sLinkID, String sDataItemName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exx.Message);
+        FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -110,7 +110,7 @@ public Boolean PreProcess1()
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -123,7 +123,7 @@ public Boolean PreProcess2()
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -136,7 +136,7 @@ public Boolean PreProcess3()
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -148,7 +148,7 @@ public void ResetControls()
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : ResetControls()", "ILBO0002", exx.Message);
+        FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -160,7 +160,7 @@ public void GetScreenData(String sTabName, System.Xml.XmlNode nodeScreenInfo)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -172,7 +172,7 @@ public void GetTaskData(String sTabName, String sTaskName, System.Xml.XmlNode no
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetTaskData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", sTaskName = \"" + (Convert.ToString(sTaskName) + ("\",  nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\" )"))))), "ILBO0017", exx.Message);
+        FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -185,7 +185,7 @@ public String GetDisplayURL(String sTabName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetDisplayURL(sTabName = \"" + (Convert.ToString(sTabName) + "\")"), "ILBO0018", exx.Message);
+        FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -197,7 +197,7 @@ public void SetContextValue(String sContextName, object sContextValue)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -210,7 +210,7 @@ public object GetContextValue(String sContextName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("ep_ui_prf" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -322,7 +322,7 @@ public void InitializeControls_Start(ref Dictionary<string, Object> htContextIte
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : InitializeControls()", "ILBO0001", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : InitializeControls()", "ILBO0001", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -335,7 +335,7 @@ public void InitializeControls_Start(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : InitializeControls()", "ILBO0001", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : InitializeControls()", "ILBO0001", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -347,7 +347,7 @@ public void InitializeControls_End(ref Dictionary<string, Object> htContextItems
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : InitializeControls()", "ILBO0001", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : InitializeControls()", "ILBO0001", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -360,7 +360,7 @@ public void InitializeControls_End(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : InitializeControls()", "ILBO0001", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : InitializeControls()", "ILBO0001", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -372,7 +372,7 @@ public void InitializeControls_ErrHdlr(ref Dictionary<string, Object> htContextI
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : InitializeControls()", "ILBO0001", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : InitializeControls()", "ILBO0001", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -385,7 +385,7 @@ public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref System.
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : InitializeControls()", "ILBO0001", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : InitializeControls()", "ILBO0001", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -397,7 +397,7 @@ public void ResetControls_Start(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ResetControls()", "ILBO0002", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ResetControls()", "ILBO0002", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -410,7 +410,7 @@ public void ResetControls_Start(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ResetControls()", "ILBO0002", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ResetControls()", "ILBO0002", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -422,7 +422,7 @@ public void ResetControls_End(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ResetControls()", "ILBO0002", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ResetControls()", "ILBO0002", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -435,7 +435,7 @@ public void ResetControls_End(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ResetControls()", "ILBO0002", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ResetControls()", "ILBO0002", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -447,7 +447,7 @@ public void ResetControls_ErrHdlr(ref Dictionary<string, Object> htContextItems,
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ResetControls()", "ILBO0002", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ResetControls()", "ILBO0002", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -460,7 +460,7 @@ public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref System.Excep
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ResetControls()", "ILBO0002", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ResetControls()", "ILBO0002", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -472,7 +472,7 @@ public void AddViewInfo_Start(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -485,7 +485,7 @@ public void AddViewInfo_Start(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -497,7 +497,7 @@ public void AddViewInfo_After_Context(ref Dictionary<string, Object> htContextIt
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -510,7 +510,7 @@ public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISession
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -522,7 +522,7 @@ public void AddViewInfo_End(ref Dictionary<string, Object> htContextItems, ref I
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -535,7 +535,7 @@ public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager IS
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -547,7 +547,7 @@ public void AddViewInfo_ErrHdlr(ref Dictionary<string, Object> htContextItems, r
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -560,7 +560,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManage
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : AddViewInfo()", "ILBO0003", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : AddViewInfo()", "ILBO0003", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -573,7 +573,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string,
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -587,7 +587,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContex
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -600,7 +600,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, O
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -614,7 +614,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextI
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -627,7 +627,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<strin
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -641,7 +641,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htCont
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetControl(sControlID = \"" + (Convert.ToString(sControlID) + "\")"), "ILBO0004", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -654,7 +654,7 @@ public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, re
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -668,7 +668,7 @@ public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, re
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -681,7 +681,7 @@ public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -695,7 +695,7 @@ public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -708,7 +708,7 @@ public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, 
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -722,7 +722,7 @@ public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, 
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + ")"))))), "ILBO0005", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -735,7 +735,7 @@ public long GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemN
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -749,7 +749,7 @@ public long GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemN
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -762,7 +762,7 @@ public long GetDataItemInstances_End(ref String sLinkID, ref String sDataItemNam
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -776,7 +776,7 @@ public long GetDataItemInstances_End(ref String sLinkID, ref String sDataItemNam
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -789,7 +789,7 @@ public long GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataIte
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -803,7 +803,7 @@ public long GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataIte
     }
     catch (System.Exception exc)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDataItemInstances(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + "\")"))), "ILBO0006", exc.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
         throw new System.Exception(exc.Message, exc);
     }
 }
@@ -815,7 +815,7 @@ public void SetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -828,7 +828,7 @@ public void SetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -840,7 +840,7 @@ public void SetDataItem_End(ref String sLinkID, ref String sDataItemName, ref lo
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -853,7 +853,7 @@ public void SetDataItem_End(ref String sLinkID, ref String sDataItemName, ref lo
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -865,7 +865,7 @@ public void SetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, re
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -878,7 +878,7 @@ public void SetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, re
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetDataItem(sLinkID = \"" + (Convert.ToString(sLinkID) + ("\", sDataItemName = \"" + (Convert.ToString(sDataItemName) + ("\", nInstance = " + (Convert.ToString(nInstance) + (", sValue = \"" + (Convert.ToString(sValue) + "\")"))))))), "ILBO0007", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -891,7 +891,7 @@ public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref String sVariable
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetVariable(sVariable = \"" + (Convert.ToString(sVariable) + "\")"), "ILBO0008", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -905,7 +905,7 @@ public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref String sVariable
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetVariable(sVariable = \"" + (Convert.ToString(sVariable) + "\")"), "ILBO0008", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -919,7 +919,7 @@ public Boolean PerformTask_Start(String sControlID, String sEventName, String sE
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -934,7 +934,7 @@ public Boolean PerformTask_Start(String sControlID, String sEventName, String sE
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -948,7 +948,7 @@ public Boolean PerformTask_After_Context(String sControlID, String sEventName, S
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -963,7 +963,7 @@ public Boolean PerformTask_After_Context(String sControlID, String sEventName, S
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -977,7 +977,7 @@ public Boolean PerformTask_Before_ExecuteService(String sControlID, String sEven
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -992,7 +992,7 @@ public Boolean PerformTask_Before_ExecuteService(String sControlID, String sEven
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1006,7 +1006,7 @@ public Boolean PerformTask_After_ExecuteService(String sControlID, String sEvent
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1021,7 +1021,7 @@ public Boolean PerformTask_After_ExecuteService(String sControlID, String sEvent
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1035,7 +1035,7 @@ public Boolean PerformTask_End(String sControlID, String sEventName, String sEve
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1050,7 +1050,7 @@ public Boolean PerformTask_End(String sControlID, String sEventName, String sEve
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1064,7 +1064,7 @@ public Boolean PerformTask_ErrHdlr(String sControlID, String sEventName, String 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1079,7 +1079,7 @@ public Boolean PerformTask_ErrHdlr(String sControlID, String sEventName, String 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PerformTask(sControlID = \"" + (Convert.ToString(sControlID) + ("\",  sEventName = \"" + (Convert.ToString(sEventName) + ("\", sEventDetails = \"" + (Convert.ToString(sEventDetails) + "\")"))))), "ILBO0009", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
         return false;
     }
 }
@@ -1091,7 +1091,7 @@ public void UpdateScreenData_Start(ref String sTabName, ref System.Xml.XmlNode n
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1104,7 +1104,7 @@ public void UpdateScreenData_Start(ref String sTabName, ref System.Xml.XmlNode n
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1116,7 +1116,7 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName, ref 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1129,7 +1129,7 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName, ref 
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1141,7 +1141,7 @@ public void UpdateScreenData_End(ref String sTabName, ref System.Xml.XmlNode nod
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1154,7 +1154,7 @@ public void UpdateScreenData_End(ref String sTabName, ref System.Xml.XmlNode nod
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1166,7 +1166,7 @@ public void UpdateScreenData_ErrHdlr(ref String sTabName, ref System.Xml.XmlNode
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1179,7 +1179,7 @@ public void UpdateScreenData_ErrHdlr(ref String sTabName, ref System.Xml.XmlNode
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : UpdateScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo =\"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0010", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1192,7 +1192,7 @@ public Boolean PreProcess1_Start(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1206,7 +1206,7 @@ public Boolean PreProcess1_Start(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1219,7 +1219,7 @@ public Boolean PreProcess1_End(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1233,7 +1233,7 @@ public Boolean PreProcess1_End(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1246,7 +1246,7 @@ public Boolean PreProcess1_ErrHdlr(ref Dictionary<string, Object> htContextItems
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1260,7 +1260,7 @@ public Boolean PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref System.Exce
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1273,7 +1273,7 @@ public Boolean PreProcess2_Start(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1287,7 +1287,7 @@ public Boolean PreProcess2_Start(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1300,7 +1300,7 @@ public Boolean PreProcess2_After_ExecuteService(ref Dictionary<string, Object> h
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1314,7 +1314,7 @@ public Boolean PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1327,7 +1327,7 @@ public Boolean PreProcess2_End(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1341,7 +1341,7 @@ public Boolean PreProcess2_End(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1354,7 +1354,7 @@ public Boolean PreProcess2_ErrHdlr(ref Dictionary<string, Object> htContextItems
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1368,7 +1368,7 @@ public Boolean PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref System.Exce
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess2()", "ILBO0012", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess2()", "ILBO0012", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1381,7 +1381,7 @@ public Boolean PreProcess3_Start(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1395,7 +1395,7 @@ public Boolean PreProcess3_Start(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1408,7 +1408,7 @@ public Boolean PreProcess3_After_ExecuteService(ref Dictionary<string, Object> h
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1422,7 +1422,7 @@ public Boolean PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess1()", "ILBO0011", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess1()", "ILBO0011", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1435,7 +1435,7 @@ public Boolean PreProcess3_End(ref Dictionary<string, Object> htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1449,7 +1449,7 @@ public Boolean PreProcess3_End(ref Hashtable htContextItems)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1462,7 +1462,7 @@ public Boolean PreProcess3_ErrHdlr(ref Dictionary<string, Object> htContextItems
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1476,7 +1476,7 @@ public Boolean PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref System.Exce
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : PreProcess3()", "ILBO0013", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : PreProcess3()", "ILBO0013", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1489,7 +1489,7 @@ public object GetContextValue_Start(ref String sContextName, ref Dictionary<stri
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1503,7 +1503,7 @@ public object GetContextValue_Start(ref String sContextName, ref Hashtable htCon
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1516,7 +1516,7 @@ public object GetContextValue_End(ref String sContextName, ref Dictionary<string
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1530,7 +1530,7 @@ public object GetContextValue_End(ref String sContextName, ref Hashtable htConte
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1543,7 +1543,7 @@ public object GetContextValue_ErrHdlr(ref String sContextName, ref Dictionary<st
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1557,7 +1557,7 @@ public object GetContextValue_ErrHdlr(ref String sContextName, ref Hashtable htC
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + "\")"), "ILBO0014", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1569,7 +1569,7 @@ public void SetContextValue_Start(ref String sContextName, ref object sContextVa
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1582,7 +1582,7 @@ public void SetContextValue_Start(ref String sContextName, ref object sContextVa
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1594,7 +1594,7 @@ public void SetContextValue_End(ref String sContextName, ref object sContextValu
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1607,7 +1607,7 @@ public void SetContextValue_End(ref String sContextName, ref object sContextValu
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1619,7 +1619,7 @@ public void SetContextValue_ErrHdlr(ref String sContextName, ref object sContext
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1632,7 +1632,7 @@ public void SetContextValue_ErrHdlr(ref String sContextName, ref object sContext
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : SetContextValue(sContextName = \"" + (Convert.ToString(sContextName) + ("\", sContextValue = " + (Convert.ToString(sContextValue) + ")"))), "ILBO0015", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1644,7 +1644,7 @@ public void GetScreenData_Start(ref String sTabName, ref System.Xml.XmlNode node
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1657,7 +1657,7 @@ public void GetScreenData_Start(ref String sTabName, ref System.Xml.XmlNode node
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1669,7 +1669,7 @@ public void GetScreenData_End(ref String sTabName, ref System.Xml.XmlNode nodeSc
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1682,7 +1682,7 @@ public void GetScreenData_End(ref String sTabName, ref System.Xml.XmlNode nodeSc
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1694,7 +1694,7 @@ public void GetScreenData_ErrHdlr(ref String sTabName, ref System.Xml.XmlNode no
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1707,7 +1707,7 @@ public void GetScreenData_ErrHdlr(ref String sTabName, ref System.Xml.XmlNode no
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetScreenData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\")"))), "ILBO0016", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1719,7 +1719,7 @@ public void GetTaskData_Start(ref String sTabName, ref String sTaskName, ref Sys
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetTaskData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", sTaskName = \"" + (Convert.ToString(sTaskName) + ("\",  nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\" )"))))), "ILBO0017", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1731,7 +1731,7 @@ public void GetTaskData_End(ref String sTabName, ref String sTaskName, ref Syste
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetTaskData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", sTaskName = \"" + (Convert.ToString(sTaskName) + ("\",  nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\" )"))))), "ILBO0017", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1743,7 +1743,7 @@ public void GetTaskData_ErrHdlr(ref String sTabName, ref String sTaskName, ref S
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetTaskData(sTabName = \"" + (Convert.ToString(sTabName) + ("\", sTaskName = \"" + (Convert.ToString(sTaskName) + ("\",  nodeScreenInfo = \"" + (Convert.ToString(nodeScreenInfo.OuterXml) + "\" )"))))), "ILBO0017", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1756,7 +1756,7 @@ public String GetDisplayURL_Start(ref String sTabName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDisplayURL(sTabName = \"" + (Convert.ToString(sTabName) + "\")"), "ILBO0018", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1769,7 +1769,7 @@ public String GetDisplayURL_End(ref String sTabName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDisplayURL(sTabName = \"" + (Convert.ToString(sTabName) + "\")"), "ILBO0018", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1782,7 +1782,7 @@ public String GetDisplayURL_ErrHdlr(ref String sTabName, ref System.Exception ex
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : GetDisplayURL(sTabName = \"" + (Convert.ToString(sTabName) + "\")"), "ILBO0018", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1795,7 +1795,7 @@ public Boolean ExecuteService_Start(ref String sServiceName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ExecuteService(sServiceName = \"" + (Convert.ToString(sServiceName) + "\")"), "ILBO0019", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1808,7 +1808,7 @@ public Boolean ExecuteService_End(ref String sServiceName)
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ExecuteService(sServiceName = \"" + (Convert.ToString(sServiceName) + "\")"), "ILBO0019", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
@@ -1821,7 +1821,7 @@ public Boolean ExecuteService_ErrHdlr(ref String sServiceName, ref System.Except
     }
     catch (System.Exception exx)
     {
-        FillMessageObject("mfvwsffrcstsuminq" + " : ExecuteService(sServiceName = \"" + (Convert.ToString(sServiceName) + "\")"), "ILBO0019", exx.Message);
+        FillMessageObject("mfvwsffrcstsuminq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
         throw new System.Exception(exx.Message, exx);
     }
 }
