@@ -2496,8 +2496,8 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                ISessionManager iISessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage iMessage = iISessionManager.GetMessageObject();
+                ISessionManager sessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage iMessage = sessionManager.GetMessageObject();
                 iMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)

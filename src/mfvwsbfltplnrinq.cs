@@ -1842,10 +1842,10 @@ namespace ScreenBusinessObjects
         {
             try
             {
-                ISessionManager m_pISnManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-                IMessage m_pIMessage;
-                m_pIMessage = m_pISnManager.GetMessageObject();
-                m_pIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager sessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+                IMessage messageObj;
+                messageObj = sessionManager.GetMessageObject();
+                messageObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
             {
