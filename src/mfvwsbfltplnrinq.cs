@@ -1952,7 +1952,7 @@ namespace ScreenBusinessObjects
         {
             return true;
         }
-#endregion BeginExecuteService1
+#endregion BeginExecuteService (Exception Handler)
 
 #region EndExecuteService (Exception Handler)
 
@@ -1960,9 +1960,9 @@ namespace ScreenBusinessObjects
         {
             return true;
         }
-#endregion EndExecuteService1
+#endregion EndExecuteService (Exception Handler)
 
-#region BeginPerformTask4
+#region BeginPerformTask (After ExecuteService)
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState,
             ref Dictionary<string, object> htContextItems, ref IContext ISMContext,
             ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,
@@ -1970,7 +1970,7 @@ namespace ScreenBusinessObjects
         {
             return true;
         }
-#endregion BeginPerformTask4
+#endregion BeginPerformTask (After ExecuteService)
 
 #endregion Web Callout Interface Implementation
 #endregion Public asynchronous methods
